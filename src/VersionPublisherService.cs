@@ -219,8 +219,7 @@ namespace Belnelia.BPC.VersionPublish
             catch (Exception exception)
             {
                 LogHelper.Error(diagnosticLog, String.Empty, "Main", "VersionPublisher Service exiting because of an error: {0}", exception.Message);
-                // "throw exception" restarts the stack trace at this line.
-                throw exception;    // Need to rethrow the exception so that the service host can display the exception properly.  
+                throw;    // Need to rethrow the exception so that the service host can display the exception properly.  
             }
 
             LogHelper.Exiting(diagnosticLog, log4net.Core.Level.Debug, String.Empty, methName, scopeId);
