@@ -667,10 +667,11 @@ namespace Belnelia.BPC.VersionPublish
                             }
 
                             #region wait for other processes to finish to download files
+                            bool vuMutexHeld = false;
                             try
                             {
                                 // Use a named mutex so that all version update threads on this machine will stay in sync.
-                                vuMutex.WaitOne();
+                                vuMutexHeld = vuMutex.WaitOne();
 
                                 #region Check for new versions
                                 BPCS95WebServices.BpcVersionInformation[] bpcVerInfoArr = webService.GetPublishedVersions();
@@ -807,11 +808,9 @@ namespace Belnelia.BPC.VersionPublish
                             }
                             finally
                             {
-                                // ReleaseMutex runs even when WaitOne itself was interrupted and
-                                // the mutex was never acquired. In that case the release throws,
-                                // and the outer catch for ThreadInterruptedException does not
-                                // handle that exception.
-                                if (vuMutex != null)
+                                // Only a mutex this poll holds is released: WaitOne may have
+                                // been interrupted before it was acquired.
+                                if (vuMutexHeld)
                                     vuMutex.ReleaseMutex();
                             }
                             #endregion
@@ -829,14 +828,14 @@ namespace Belnelia.BPC.VersionPublish
                     }
                     finally
                     {
-                        // The web service proxy is disposed and cleared after every poll, so each
-                        // iteration builds a new session through S95WebService. The local
-                        // "webService" variable is not reset, so it still holds the first instance
-                        // after disposal.
+                        // The web service proxy is disposed and cleared after every poll, with
+                        // the local that holds it, so each iteration builds a new session through
+                        // S95WebService.
                         if (this.s95WebService != null)
                         {
                             this.s95WebService.Dispose();
                             this.s95WebService = null;
+                            webService = null;
                         }
                     }
                 }
