@@ -55,7 +55,7 @@ namespace Belnelia.BPC.VersionPublish
         private string subscribeWorkspaceName = "BPCSubscribe";
         private string documentWorkspaceName = VersionPublisherService.DEFAULT_DATABASE_WORKSPACE_NAME;
         private string auditAndComplianceWorkspaceName = VersionPublisherService.DEFAULT_DATABASE_WORKSPACE_NAME;
-        private string defaultDatabaseWorkspaceAlias = VersionPublisherService.DEFAULT_DATABASE_WORKSPACE_NAME;
+        private string defaultDatabaseWorkspaceAlias = String.Empty;
         private string synchSourceWorkspaceName = VersionPublisherService.DEFAULT_DATABASE_WORKSPACE_NAME;
         private string synchTargetWorkspaceName = VersionPublisherService.DEFAULT_DATABASE_WORKSPACE_NAME;
         private Belnelia.BPC.Document.IDocumentManager documentManager;
@@ -338,9 +338,9 @@ namespace Belnelia.BPC.VersionPublish
         {
             get
             {
-                // Because the field starts as DEFAULT_DATABASE_WORKSPACE_NAME, this lookup runs
-                // only if the field has been made empty. The second condition is always true
-                // whenever the first one is.
+                // The field starts empty, so this lookup runs until a default workspace is found
+                // or the lookup fails. The second condition is always true whenever the first one
+                // is.
                 if (String.IsNullOrEmpty(defaultDatabaseWorkspaceAlias) &&
                     defaultDatabaseWorkspaceAlias != "$$ErrorGettingWorkspaceAlias$$")
                 {
@@ -1133,9 +1133,7 @@ namespace Belnelia.BPC.VersionPublish
             }
             catch (System.Exception exception)
             {
-                // This message names the wrong setting and method; it is logged for any failure
-                // while reading the subscribe workspace.
-                LogHelper.Error(diagnosticLog, String.Empty, "GetPublishingEnabled", "Could not read configuration value \"IncrementalUpdateProcessingEnabled\" from file \"AtOdmService.exe.config\". {0}", exception.Message);
+                LogHelper.Error(diagnosticLog, String.Empty, methName, "Could not read the subscribe workspace \"{0}\". {1}", this.subscribeWorkspaceName, exception.Message);
             }
         }
 
@@ -1286,7 +1284,7 @@ namespace Belnelia.BPC.VersionPublish
             }
             catch (System.Exception exception)
             {
-                LogHelper.Error(diagnosticLog, String.Empty, "GetPublishingEnabled", "Could not read configuration value \"IncrementalUpdateProcessingEnabled\" from file \"AtOdmService.exe.config\". {0}", exception.Message);
+                LogHelper.Error(diagnosticLog, String.Empty, "GetPublishingEnabled", "Could not read the publish workspace \"{0}\". {1}", this.publishWorkspaceName, exception.Message);
             }
 
             return this.pubEnabledViaMessaging;

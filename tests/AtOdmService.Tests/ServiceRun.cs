@@ -119,9 +119,17 @@ namespace AtOdmService.Tests
             Start(Path.Combine(BuildFolder, "ServiceHost.exe"), Path.Combine(Folder, "AtOdmService.exe"));
         }
 
-        public void WriteWorkspaces(string workspaces)
+        public void WriteWorkspaces(string workspaces, string defaultWorkspace = "Plant")
         {
-            File.WriteAllText(Path.Combine(Folder, "Workspaces.xml"), "<Workspaces Default=\"Plant\">" + workspaces + "</Workspaces>");
+            File.WriteAllText(Path.Combine(Folder, "Workspaces.xml"), "<Workspaces Default=\"" + defaultWorkspace + "\">" + workspaces + "</Workspaces>");
+        }
+
+        /// <summary>
+        /// Enables SynchSourceSettings or SynchTargetSettings in the configuration file.
+        /// </summary>
+        public void EnableSynch(string settingName)
+        {
+            Configure("//setting[@name='" + settingName + "']/value/*/Enabled/text()", "true");
         }
 
         /// <summary>
