@@ -45,8 +45,9 @@ namespace AtOdmService.Tests
             Assert.Equal(2, service.Count("will be requested"));
             service.Stop();
 
+            int polls = webServer.Count("GetPublishedVersions");
             service.Start();
-            webServer.WaitFor("GetPublishedVersions", times: 8);
+            webServer.WaitFor("GetPublishedVersions", times: polls + 3);
             Assert.Equal(0, service.Count("will be requested"));
         }
 
