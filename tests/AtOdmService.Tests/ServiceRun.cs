@@ -74,7 +74,7 @@ namespace AtOdmService.Tests
             return process.ExitCode;
         }
 
-        public void Dispose()
+        public virtual void Dispose()
         {
             if (process != null && !process.HasExited)
                 process.Kill();
@@ -144,7 +144,7 @@ namespace AtOdmService.Tests
             configuration.Save(file);
         }
 
-        public new void Dispose()
+        public override void Dispose()
         {
             base.Dispose();
             Directory.Delete(Folder, true);
