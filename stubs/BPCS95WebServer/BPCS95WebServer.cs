@@ -105,9 +105,10 @@ namespace BPCS95WebServer
                     return new XElement(Ns + "GetPublishedComponentListResult",
                         Directory.GetDirectories(VersionFolder(request)).Select(component => new XElement(Ns + "string", Path.GetFileName(component))));
                 case "GetComponentData":
-                    string componentFolder = Path.Combine(VersionFolder(request), (string)request.Element(Ns + "componentTypeName"));
+                    string componentTypeName = (string)request.Element(Ns + "componentTypeName");
+                    string componentFolder = Path.Combine(VersionFolder(request), componentTypeName);
                     if (!Directory.Exists(componentFolder))
-                        throw new ApplicationException("Unknown component \"" + (string)request.Element(Ns + "componentTypeName") + "\".");
+                        throw new ApplicationException("Unknown component \"" + componentTypeName + "\".");
                     return new XElement(Ns + "GetComponentDataResult",
                         new XElement(Ns + "componentName", Path.GetFileName(componentFolder)),
                         new XElement(Ns + "files", Directory.GetFiles(componentFolder).Select(file => new XElement(Ns + "FileData",
@@ -121,9 +122,10 @@ namespace BPCS95WebServer
         private string VersionFolder(XElement request)
         {
             string version = (int)request.Element(Ns + "majorVersion") + "." + (int)request.Element(Ns + "minorVersion");
-            if (!Directory.Exists(Path.Combine(folder, version)))
+            string versionFolder = Path.Combine(folder, version);
+            if (!Directory.Exists(versionFolder))
                 throw new ApplicationException("Unknown version " + version + ".");
-            return Path.Combine(folder, version);
+            return versionFolder;
         }
     }
 }
