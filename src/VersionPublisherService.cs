@@ -802,9 +802,9 @@ namespace Belnelia.BPC.VersionPublish
                                 // The thread was interrupted, which it would only be if it was being shutdown
                                 terminate = true;
                             }
-                            catch (Exception checkForVersionInferiorException)
+                            catch (Exception checkForVersionInnerException)
                             {
-                                diagnosticLog.Error("An exception occurred while checking the BPC web service for version updates.  " + checkForVersionInferiorException.Message + "  (" + methName + ").");
+                                diagnosticLog.Error("An exception occurred while checking the BPC web service for version updates.  " + checkForVersionInnerException.Message + "  (" + methName + ").");
                             }
                             finally
                             {
