@@ -347,8 +347,7 @@ namespace Belnelia.BPC.VersionPublish
                     IAliasDefinition aliasDef;
                     try
                     {
-                        AliasConfiguration aliasConfiguration;
-                        aliasConfiguration = new AliasConfiguration(ConfigurationType.WorkspaceAlias);
+                        AliasConfiguration aliasConfiguration = new AliasConfiguration(ConfigurationType.WorkspaceAlias);
 
                         aliasDef = aliasConfiguration.GetDefaultWorkspace(WorkspaceConnectionType.Enterprise);
 
@@ -875,7 +874,7 @@ namespace Belnelia.BPC.VersionPublish
                 {
                     if ((caught == null) || (caught.GetType() != ex.GetType()))
                     {
-                        diagnosticLog.Error(String.Format("Error on Initalizing Document Manager"), ex);
+                        diagnosticLog.Error("Error on Initalizing Document Manager", ex);
                         eventLog1.WriteEntry(String.Format("Error on Initalizing Document Manager. Details: {0}.", ex.Message), System.Diagnostics.EventLogEntryType.Error);
                         caught = ex;
                     }
@@ -889,8 +888,8 @@ namespace Belnelia.BPC.VersionPublish
             // after a failure.
             if (caught != null)
             {
-                diagnosticLog.Error(String.Format("Document Manager Initalized."));
-                eventLog1.WriteEntry(String.Format("Document Manager Initalized."), System.Diagnostics.EventLogEntryType.Information);
+                diagnosticLog.Error("Document Manager Initalized.");
+                eventLog1.WriteEntry("Document Manager Initalized.", System.Diagnostics.EventLogEntryType.Information);
             }
             // A manager with no tasks is never stored, so CheckDocumentManager does nothing for
             // it.
