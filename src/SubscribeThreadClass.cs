@@ -26,8 +26,6 @@ namespace Belnelia.BPC.VersionPublish
         {
             if (workspaceName != null && workspaceName.Length > 0)
             {
-                // Initialize must have set this; the using block disposes it when processing ends,
-                // so the instance is used for one run only.
                 subscriberManager = new SubscriberManager(workspaceName, 5000, 0, false, false);
                 return;
             }
@@ -41,6 +39,8 @@ namespace Belnelia.BPC.VersionPublish
         {
             string methodName = "SubscribeThreadEntry (constructor)";
             int contextID = LogHelper.Entering(diagnosticLog, Level.Debug, "", methodName);
+            // Initialize must have set this; the using block disposes it when processing ends,
+            // so the instance is used for one run only.
             using (subscriberManager)
             {
                 try
